@@ -2,6 +2,7 @@ using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using System.Data;
+using System.Configuration;
 
 namespace CalroNix
 {
@@ -13,7 +14,7 @@ namespace CalroNix
         /// The connection is shared by every method; each opens it if closed and closes it after
         /// one command.
         /// </summary>
-        private string strConn = "Server=db-host.example\\SQLEXPRESS;Initial Catalog=DBXiMang;Persist Security Info=True;User ID=sa;Password=<password>";
+        private string strConn = ConfigurationManager.ConnectionStrings["DBXiMang"].ConnectionString;
         /// <summary>
         /// Captured once when the object is built, so an instance kept past midnight keeps writing
         /// and matching the previous day's date string, e.g. "05/03/2024".
@@ -79,6 +80,19 @@ namespace CalroNix
             con.Close();
         }
         
+        public void XoaDuLieuTheoNgay(string table, string ngaythang)
+        {
+            if (con == null)
+                con = new SqlConnection(strConn);
+            if (con.State == ConnectionState.Closed)
+                con.Open();
+            string sql = "DELETE FROM " + table + " WHERE NgayThang=@ngaythang";
+            SqlCommand sqlcmd = new SqlCommand(sql, con);
+            sqlcmd.Parameters.AddWithValue("@ngaythang", ngaythang ?? "");
+            sqlcmd.ExecuteNonQuery();
+            con.Close();
+        }
+
         public DataTable CreataTable(string query)
         {
             try

@@ -296,18 +296,18 @@ namespace control6Printer
         {
             themMaXe();
             loadNSX();
-            this.mayIn1.ip = "192.168.100.001";
+            this.mayIn1.ip = System.Configuration.ConfigurationManager.AppSettings["MayIn1"];
             // All six machines listen on the same port and differ only by address.
             this.mayIn1.port = 3100;
-            this.mayIn2.ip = "192.168.100.002";
+            this.mayIn2.ip = System.Configuration.ConfigurationManager.AppSettings["MayIn2"];
             this.mayIn2.port = 3100;
-            this.mayIn3.ip = "192.168.100.003";
+            this.mayIn3.ip = System.Configuration.ConfigurationManager.AppSettings["MayIn3"];
             this.mayIn3.port = 3100;
-            this.mayIn4.ip = "192.168.100.004";
+            this.mayIn4.ip = System.Configuration.ConfigurationManager.AppSettings["MayIn4"];
             this.mayIn4.port = 3100;
-            this.mayIn5.ip = "192.168.100.005";
+            this.mayIn5.ip = System.Configuration.ConfigurationManager.AppSettings["MayIn5"];
             this.mayIn5.port = 3100;
-            this.mayIn6.ip = "192.168.100.006";
+            this.mayIn6.ip = System.Configuration.ConfigurationManager.AppSettings["MayIn6"];
             this.mayIn6.port = 3100;
         }
 

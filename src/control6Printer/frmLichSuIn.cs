@@ -13,7 +13,7 @@ namespace control6Printer
         /// One data-access instance is shared by every handler on this form. Each query below goes
         /// through its CreataTable, and the result is bound straight to the grid.
         /// </summary>
-        LogAccess mayin = new LogAccess();
+        CalroNix.LogSQLserver mayin = new CalroNix.LogSQLserver();
         public frmLichSuIn()
         {
             InitializeComponent();
@@ -458,24 +458,25 @@ namespace control6Printer
                 switch (cbbMayIn.SelectedIndex)
                 {
                     case 0:
-                        
+                        mayin.XoaDuLieuTheoNgay("Mayin1", dateTimePicker1.Value.ToString("dd/MM/yyyy"));
                         break;
                     case 1:
-                        
+                        mayin.XoaDuLieuTheoNgay("Mayin2", dateTimePicker1.Value.ToString("dd/MM/yyyy"));
                         break;
                     case 2:
-                        
+                        mayin.XoaDuLieuTheoNgay("Mayin3", dateTimePicker1.Value.ToString("dd/MM/yyyy"));
                         break;
                     case 3:
-                        
+                        mayin.XoaDuLieuTheoNgay("Mayin4", dateTimePicker1.Value.ToString("dd/MM/yyyy"));
                         break;
                     case 4:
-                        
+                        mayin.XoaDuLieuTheoNgay("Mayin5", dateTimePicker1.Value.ToString("dd/MM/yyyy"));
                         break;
                     case 5:
-                        
+                        mayin.XoaDuLieuTheoNgay("Mayin6", dateTimePicker1.Value.ToString("dd/MM/yyyy"));
                         break;
                 }
+                btnMoDuLieu_Click(sender, e);
             }
         }
     }
