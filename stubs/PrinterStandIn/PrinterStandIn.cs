@@ -23,12 +23,18 @@ namespace PrinterStandIn
 
         /// <summary>The text kept from the last UMAXE command.</summary>
         public string Text { get; private set; }
+        private readonly List<string> commands = new List<string>();
+
         /// <summary>Every command received, in order, without its frame.</summary>
-        public List<string> Commands { get; } = new List<string>();
+        public string[] Commands
+        {
+            get { lock (gate) return commands.ToArray(); }
+        }
 
         public Printer(string address, int port, bool beamOn, int pace)
         {
             listener = new TcpListener(IPAddress.Parse(address), port);
+            listener.Server.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);
             this.beamOn = beamOn;
             this.pace = pace;
             marker = new Timer(_ => { lock (gate) if (marking) counter++; });
@@ -97,7 +103,7 @@ namespace PrinterStandIn
         {
             lock (gate)
             {
-                Commands.Add(command);
+                commands.Add(command);
                 if (command.StartsWith("UMAXE\n"))
                 {
                     Text = command.Substring(6);
