@@ -218,9 +218,16 @@ namespace control6Printer.Tests
                 f.Invoke(new Action(f.Close));
             if (!Main.IsDisposed)
                 Main.Invoke(new Action(Main.Close));
-            // After a dialog, Mono's loop can miss the quit that closing the main window posts.
+            // Mono posts the loop's quit to the main window, and loses it when that window is
+            // already gone: the quit then goes out again without a main window.
             if (!ended.Wait(1000))
-                uiContext.Post(_ => Application.ExitThread(), null);
+                uiContext.Post(_ =>
+                {
+                    Type thread = typeof(Application).GetNestedType("MWFThread", BindingFlags.NonPublic);
+                    object current = thread.GetProperty("Current", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+                    ((ApplicationContext)thread.GetProperty("Context", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(current)).MainForm = null;
+                    Application.ExitThread();
+                }, null);
             ended.Wait(10000);
             Assert.True(ended.IsSet, string.Join(", ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + (f.Visible ? " shown" : ""))));
         }
