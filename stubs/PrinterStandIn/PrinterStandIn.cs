@@ -99,7 +99,7 @@ namespace PrinterStandIn
         }
 
         /// <summary>Carries out one command and gives the answer to send back.</summary>
-        public string Answer(string command)
+        private string Answer(string command)
         {
             lock (gate)
             {

@@ -59,13 +59,6 @@ namespace SqlServerStandIn
             }) { IsBackground = true }.Start();
         }
 
-        public void Stop()
-        {
-            listener.Stop();
-            lock (db)
-                db.Close();
-        }
-
         private void Serve(TcpClient c)
         {
             try
