@@ -212,23 +212,37 @@ namespace control6Printer.Tests
             Until(() => Get<CheckBox>("swBatTatIn" + n).Enabled);
         }
 
+        /// <summary>
+        /// Ends any dialog, then the program. Mono ignores a close while it still takes a closed
+        /// window for the active one (under Xvfb there is no window manager to change that), and
+        /// its loop misses the quit when the main window is gone first: each step is given again
+        /// until the program's loop ends.
+        /// </summary>
         public void Close()
         {
-            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != Main && f.Visible && f.IsHandleCreated).ToArray())
-                f.Invoke(new Action(f.Close));
-            if (!Main.IsDisposed)
-                Main.Invoke(new Action(Main.Close));
-            // Mono posts the loop's quit to the main window, and loses it when that window is
-            // already gone: the quit then goes out again without a main window.
-            if (!ended.Wait(1000))
-                uiContext.Post(_ =>
+            for (int i = 0; i < 40 && !ended.Wait(i == 0 ? 0 : 250); i++)
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != Main && f.Visible && f.IsHandleCreated);
+                try
                 {
-                    Type thread = typeof(Application).GetNestedType("MWFThread", BindingFlags.NonPublic);
-                    object current = thread.GetProperty("Current", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-                    ((ApplicationContext)thread.GetProperty("Context", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(current)).MainForm = null;
-                    Application.ExitThread();
-                }, null);
-            ended.Wait(10000);
+                    if (dialog != null)
+                        dialog.BeginInvoke(new Action(() => dialog.DialogResult = DialogResult.Cancel));
+                    else if (Main.IsHandleCreated && !Main.IsDisposed)
+                        Main.BeginInvoke(new Action(Main.Close));
+                    else
+                        uiContext.Post(_ =>
+                        {
+                            Type thread = typeof(Application).GetNestedType("MWFThread", BindingFlags.NonPublic);
+                            object current = thread.GetProperty("Current", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+                            ((ApplicationContext)thread.GetProperty("Context", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(current)).MainForm = null;
+                            Application.ExitThread();
+                        }, null);
+                }
+                catch (InvalidOperationException)
+                {
+                    // The window went away meanwhile.
+                }
+            }
             Assert.True(ended.IsSet, string.Join(", ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + (f.Visible ? " shown" : ""))));
         }
 

@@ -23,7 +23,7 @@ namespace control6Printer.Tests
         /// <summary>The codes of the runs that the grid shows.</summary>
         private static string[] Codes(frmLichSuIn h)
         {
-            return Do(h, () => App.Get<DataGridView>(h, "dgvLichSuIn").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["MaXe"].Value.ToString()).ToArray());
+            return Do(h, () => App.Get<DataGridView>(h, "dgvLichSuIn").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[3].Value)).ToArray());
         }
 
         /// <summary>Waits for the grid to show the runs of these codes: it fills after the window shows.</summary>
