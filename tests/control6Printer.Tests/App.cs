@@ -166,6 +166,14 @@ namespace control6Printer.Tests
             }
         }
 
+        /// <summary>Clicks a button of the main window that opens a dialog, and gives that new dialog.</summary>
+        public F Open<F>(string button) where F : Form
+        {
+            F[] before = Application.OpenForms.OfType<F>().ToArray();
+            Later(() => Get<Button>(button).PerformClick());
+            return Wait(() => Application.OpenForms.OfType<F>().FirstOrDefault(f => !before.Contains(f) && f.Visible && f.IsHandleCreated && !f.IsDisposed));
+        }
+
         /// <summary>Waits for a window to be shown, or while `shown` is false, for its Load to start.</summary>
         public static F WaitForm<F>(bool shown = true) where F : Form
         {
@@ -226,12 +234,15 @@ namespace control6Printer.Tests
                 try
                 {
                     if (dialog != null)
-                        dialog.BeginInvoke(new Action(() => dialog.DialogResult = DialogResult.Cancel));
+                        (Main.IsHandleCreated ? Main : dialog).BeginInvoke(new Action(() => dialog.DialogResult = DialogResult.Cancel));
                     else if (Main.IsHandleCreated && !Main.IsDisposed)
                         Main.BeginInvoke(new Action(Main.Close));
-                    else
+                    else if (i >= 4)
                         uiContext.Post(_ =>
                         {
+                            // Posted late, this could reach the next test's program.
+                            if (ended.IsSet)
+                                return;
                             Type thread = typeof(Application).GetNestedType("MWFThread", BindingFlags.NonPublic);
                             object current = thread.GetProperty("Current", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
                             ((ApplicationContext)thread.GetProperty("Context", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(current)).MainForm = null;

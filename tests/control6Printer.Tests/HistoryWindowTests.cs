@@ -8,30 +8,18 @@ namespace control6Printer.Tests
 {
     public class HistoryWindowTests
     {
-        /// <summary>Opens the history window from printer N's button, as the operator does.</summary>
-        private static frmLichSuIn Open(App app, int n)
-        {
-            app.Later(() => app.Get<Button>("btnLichSuIn" + n).PerformClick());
-            return App.WaitForm<frmLichSuIn>();
-        }
-
-        private static T Do<T>(frmLichSuIn h, Func<T> f)
-        {
-            return (T)h.Invoke(f);
-        }
-
         /// <summary>The codes of the runs that the grid shows.</summary>
-        private static string[] Codes(frmLichSuIn h)
+        private static string[] Codes(App app, frmLichSuIn h)
         {
-            return Do(h, () => App.Get<DataGridView>(h, "dgvLichSuIn").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[3].Value)).ToArray());
+            return app.Do(() => App.Get<DataGridView>(h, "dgvLichSuIn").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[3].Value)).ToArray());
         }
 
         /// <summary>Waits for the grid to show the runs of these codes: it fills after the window shows.</summary>
-        private static void Shows(frmLichSuIn h, params string[] codes)
+        private static void Shows(App app, frmLichSuIn h, params string[] codes)
         {
-            for (int i = 0; i < 40 && !Codes(h).SequenceEqual(codes); i++)
+            for (int i = 0; i < 40 && !Codes(app, h).SequenceEqual(codes); i++)
                 System.Threading.Thread.Sleep(50);
-            Assert.Equal(codes, Codes(h));
+            Assert.Equal(codes, Codes(app, h));
         }
 
         [Fact]
@@ -43,15 +31,15 @@ namespace control6Printer.Tests
                 App.Run(2, App.Today, "B-today");
                 App.Run(5, App.OtherDay, "E-old");
                 App.Run(5, App.Today, "E-today");
-                frmLichSuIn h = Open(app, 2);
-                Assert.Equal(1, Do(h, () => App.Get<ComboBox>(h, "cbbMayIn").SelectedIndex));
-                Shows(h, "B-today");
-                h.Invoke(new Action(() => App.Get<RadioButton>(h, "radToanBo").Checked = true));
-                Shows(h, "B-old", "B-today");
-                h.Invoke(new Action(() => App.Get<ComboBox>(h, "cbbMayIn").SelectedIndex = 4));
-                Shows(h, "E-old", "E-today");
-                h.Invoke(new Action(() => App.Get<RadioButton>(h, "radHomNay").Checked = true));
-                Shows(h, "E-today");
+                frmLichSuIn h = app.Open<frmLichSuIn>("btnLichSuIn2");
+                Assert.Equal(1, app.Do(() => App.Get<ComboBox>(h, "cbbMayIn").SelectedIndex));
+                Shows(app, h, "B-today");
+                app.Do(() => App.Get<RadioButton>(h, "radToanBo").Checked = true);
+                Shows(app, h, "B-old", "B-today");
+                app.Do(() => App.Get<ComboBox>(h, "cbbMayIn").SelectedIndex = 4);
+                Shows(app, h, "E-old", "E-today");
+                app.Do(() => App.Get<RadioButton>(h, "radHomNay").Checked = true);
+                Shows(app, h, "E-today");
             }
         }
 
@@ -62,12 +50,12 @@ namespace control6Printer.Tests
             {
                 App.Run(3, App.OtherDay, "C-old");
                 App.Run(3, App.Today, "C-today");
-                frmLichSuIn h = Open(app, 3);
-                h.Invoke(new Action(() => App.Get<DateTimePicker>(h, "dateTimePicker1").Value = DateTime.Now.AddDays(-3)));
-                Shows(h, "C-old");
-                h.Invoke(new Action(() => App.Get<RadioButton>(h, "radToanBo").Checked = true));
-                h.Invoke(new Action(() => App.Get<Button>(h, "btnMoDuLieu").PerformClick()));
-                Shows(h, "C-old");
+                frmLichSuIn h = app.Open<frmLichSuIn>("btnLichSuIn3");
+                app.Do(() => App.Get<DateTimePicker>(h, "dateTimePicker1").Value = DateTime.Now.AddDays(-3));
+                Shows(app, h, "C-old");
+                app.Do(() => App.Get<RadioButton>(h, "radToanBo").Checked = true);
+                app.Do(() => App.Get<Button>(h, "btnMoDuLieu").PerformClick());
+                Shows(app, h, "C-old");
             }
         }
 
@@ -78,13 +66,13 @@ namespace control6Printer.Tests
             {
                 App.Run(1, App.Today, "A-1");
                 App.Run(1, App.Today, "A-2");
-                frmLichSuIn h = Open(app, 1);
+                frmLichSuIn h = app.Open<frmLichSuIn>("btnLichSuIn1");
                 StringWriter output = new StringWriter();
                 TextWriter before = Console.Out;
                 Console.SetOut(output);
                 try
                 {
-                    h.Invoke(new Action(() => App.Get<ToolStripButton>(h, "btnTaoFileExcel").PerformClick()));
+                    app.Do(() => App.Get<ToolStripButton>(h, "btnTaoFileExcel").PerformClick());
                 }
                 finally
                 {
@@ -109,16 +97,16 @@ namespace control6Printer.Tests
                 App.Run(2, App.OtherDay, "B-old");
                 App.Run(2, App.Today, "B-today");
                 App.Run(3, App.OtherDay, "C-old");
-                frmLichSuIn h = Open(app, 2);
-                h.Invoke(new Action(() => App.Get<DateTimePicker>(h, "dateTimePicker1").Value = DateTime.Now.AddDays(-3)));
-                h.BeginInvoke(new Action(() => App.Get<ToolStripButton>(h, "tsbtnXoaDuLieuTheoNgay").PerformClick()));
+                frmLichSuIn h = app.Open<frmLichSuIn>("btnLichSuIn2");
+                app.Do(() => App.Get<DateTimePicker>(h, "dateTimePicker1").Value = DateTime.Now.AddDays(-3));
+                app.Later(() => App.Get<ToolStripButton>(h, "tsbtnXoaDuLieuTheoNgay").PerformClick());
                 Assert.Equal("XÓA DỮ LIỆU NGÀY ĐANG CHỌN?", App.Answer(DialogResult.No));
-                Shows(h, "B-old");
+                Shows(app, h, "B-old");
                 Assert.Equal(2, App.Rows("Mayin2").Length);
 
-                h.BeginInvoke(new Action(() => App.Get<ToolStripButton>(h, "tsbtnXoaDuLieuTheoNgay").PerformClick()));
+                app.Later(() => App.Get<ToolStripButton>(h, "tsbtnXoaDuLieuTheoNgay").PerformClick());
                 App.Answer(DialogResult.Yes);
-                Shows(h);
+                Shows(app, h);
                 Assert.Equal(new[] { "B-today" }, App.Rows("Mayin2").Select(r => r["MaXe"]));
                 Assert.Equal(new[] { "C-old" }, App.Rows("Mayin3").Select(r => r["MaXe"]));
             }
@@ -129,8 +117,8 @@ namespace control6Printer.Tests
         {
             using (App app = new App())
             {
-                frmLichSuIn h = Open(app, 6);
-                h.Invoke(new Action(() => App.Get<ToolStripButton>(h, "btnDong").PerformClick()));
+                frmLichSuIn h = app.Open<frmLichSuIn>("btnLichSuIn6");
+                app.Do(() => App.Get<ToolStripButton>(h, "btnDong").PerformClick());
                 app.Until(() => !h.Visible);
             }
         }

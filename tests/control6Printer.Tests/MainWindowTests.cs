@@ -211,16 +211,15 @@ namespace control6Printer.Tests
         {
             using (App app = new App())
             {
-                app.Later(() => app.Get<Button>("btnThemMaXe1").PerformClick());
-                frmThemMaXe f = App.WaitForm<frmThemMaXe>();
-                f.BeginInvoke(new Action(() => App.Get<Button>(f, "btnThem").PerformClick()));
+                frmThemMaXe f = app.Open<frmThemMaXe>("btnThemMaXe1");
+                app.Later(() => App.Get<Button>(f, "btnThem").PerformClick());
                 Assert.Equal("Không được để trống", App.Answer(DialogResult.OK));
-                f.Invoke(new Action(() =>
+                app.Do(() =>
                 {
                     App.Get<TextBox>(f, "txtMaXe").Text = " 99Z-00001 ";
                     App.Get<Button>(f, "btnThem").PerformClick();
                     f.Close();
-                }));
+                });
                 Assert.Equal("99Z-00001", File.ReadAllLines(app.MaXe).Last());
                 foreach (int n in new[] { 1, 4 })
                 {
