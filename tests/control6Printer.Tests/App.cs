@@ -18,8 +18,8 @@ using Xunit;
 namespace control6Printer.Tests
 {
     /// <summary>
-    /// Starts the program as Program.Main does, on a thread of its own, over an empty run log in
-    /// the SQL Server stand-in, and lets a test act on its windows and answer its message boxes.
+    /// Starts the program through Program.Main, on the UI thread, over an empty run log in the SQL
+    /// Server stand-in, and lets a test act on its windows and answer its message boxes.
     /// </summary>
     public sealed class App : IDisposable
     {
@@ -267,6 +267,7 @@ namespace control6Printer.Tests
             {
                 foreach (Printer p in printers)
                     p.Stop();
+                File.Delete(MaXe);
             }
         }
     }
