@@ -206,8 +206,8 @@ namespace control6Printer.Tests
             return text;
         }
 
-        /// <summary>Connects printer N, enters the quantity and confirms code number `code`.</summary>
-        public void Ready(int n, string quantity, int code)
+        /// <summary>Connects printer N and enters the quantity.</summary>
+        public void Enter(int n, string quantity)
         {
             Do(() => Get<DevComponents.DotNetBar.Controls.SwitchButton>("swKetNoi" + n).Value = true);
             Do(() =>
@@ -215,6 +215,12 @@ namespace control6Printer.Tests
                 Get<TextBox>("txtSLCanIn" + n).Text = quantity;
                 Get<Button>("btnOk" + n).PerformClick();
             });
+        }
+
+        /// <summary>Connects printer N, enters the quantity and confirms code number `code`.</summary>
+        public void Ready(int n, string quantity, int code)
+        {
+            Enter(n, quantity);
             Later(() => Get<ComboBox>("cbbMaXe" + n).SelectedIndex = code);
             Assert.Equal("CHẮC CHẮN CHỌN MÃ IN NÀY?", Answer(DialogResult.OK));
             Until(() => Get<CheckBox>("swBatTatIn" + n).Enabled);

@@ -102,12 +102,7 @@ namespace control6Printer.Tests
             using (App app = new App())
             {
                 Printer p = app.Printer(1);
-                app.Do(() => app.Get<SwitchButton>("swKetNoi1").Value = true);
-                app.Do(() =>
-                {
-                    app.Get<TextBox>("txtSLCanIn1").Text = "5";
-                    app.Get<Button>("btnOk1").PerformClick();
-                });
+                app.Enter(1, "5");
                 app.Later(() => app.Get<ComboBox>("cbbMaXe1").SelectedIndex = 0);
                 App.Answer(DialogResult.Cancel);
                 Assert.Empty(p.Commands);
