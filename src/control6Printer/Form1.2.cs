@@ -32,9 +32,11 @@ namespace control6Printer
                                 if (this._m1.slDaIn < this._m1.slCanIn)
                                 {
                                     // Characters 1 to 8 hold the machine's running count. For a
-                                    // 10-character reply, "s00000123x" gives 123. int.Parse throws
-                                    // if those eight characters are not all digits.
-                                    int maxValue = int.Parse(receiveString.Substring(1, 8));
+                                    // 10-character reply, "s00000123x" gives 123. If those eight
+                                    // characters are not all digits, the count counts as unchanged.
+                                    int maxValue;
+                                    if (!int.TryParse(receiveString.Substring(1, 8), out maxValue))
+                                        maxValue = this._m1.iniCount;
                                     // A change in the machine's count means one more label was
                                     // marked. slDaIn goes up by one per change, not by the size of
                                     // the jump. So a jump from 5 to 8 between polls still adds
@@ -238,13 +240,13 @@ namespace control6Printer
         }
         /// <summary>
         /// Reads the product codes, one per line, from MaXe.txt beside the executable. If the file
-        /// is absent it shows a message and returns null.
+        /// is absent it shows a message and returns no codes.
         /// </summary>
         public static string[] layMaxe()
         {
             // Application.StartupPath has no trailing separator, so the backslash is added here.
             string filePath = Application.StartupPath + "\\MaXe.txt";
-            string[] maXe = null;
+            string[] maXe = new string[0];
             if (File.Exists(filePath))
             {
                 maXe = System.IO.File.ReadAllLines(filePath);
@@ -340,7 +342,10 @@ namespace control6Printer
                     else
                     {
                         MessageBox.Show("Chưa nhập số lượng cần in");
+                        // The switch goes back off without the OFF branch: nothing was started.
+                        this.swBatTatIn1.ValueChanged -= swBatTatIn1_ValueChanged;
                         this.swBatTatIn1.Value = false;
+                        this.swBatTatIn1.ValueChanged += swBatTatIn1_ValueChanged;
                     }
                 }
             }
@@ -377,7 +382,9 @@ namespace control6Printer
                     else
                     {
                         MessageBox.Show("Chưa nhập số lượng cần in");
+                        this.swBatTatIn2.ValueChanged -= swBatTatIn2_ValueChanged;
                         this.swBatTatIn2.Value = false;
+                        this.swBatTatIn2.ValueChanged += swBatTatIn2_ValueChanged;
                     }
                 }
             }
@@ -410,7 +417,9 @@ namespace control6Printer
                     else
                     {
                         MessageBox.Show("Chưa nhập số lượng cần in");
+                        this.swBatTatIn3.ValueChanged -= swBatTatIn3_ValueChanged;
                         this.swBatTatIn3.Value = false;
+                        this.swBatTatIn3.ValueChanged += swBatTatIn3_ValueChanged;
                     }
                 }
             }
@@ -443,7 +452,9 @@ namespace control6Printer
                     else
                     {
                         MessageBox.Show("Chưa nhập số lượng cần in");
+                        this.swBatTatIn4.ValueChanged -= swBatTatIn4_ValueChanged;
                         this.swBatTatIn4.Value = false;
+                        this.swBatTatIn4.ValueChanged += swBatTatIn4_ValueChanged;
                     }
                 }
             }
@@ -476,7 +487,9 @@ namespace control6Printer
                     else
                     {
                         MessageBox.Show("Chưa nhập số lượng cần in");
+                        this.swBatTatIn5.ValueChanged -= swBatTatIn5_ValueChanged;
                         this.swBatTatIn5.Value = false;
+                        this.swBatTatIn5.ValueChanged += swBatTatIn5_ValueChanged;
                     }
                 }
             }
@@ -509,7 +522,9 @@ namespace control6Printer
                     else
                     {
                         MessageBox.Show("Chưa nhập số lượng cần in");
+                        this.swBatTatIn6.ValueChanged -= swBatTatIn6_ValueChanged;
                         this.swBatTatIn6.Value = false;
+                        this.swBatTatIn6.ValueChanged += swBatTatIn6_ValueChanged;
                     }
                 }
             }
@@ -537,19 +552,45 @@ namespace control6Printer
                 // close.
                 Thread.Sleep(5);
             }
+            if (this.mayIn2.Started && this._m2.batTatIn)
+            {
+                this.mayIn2.Send("\x02O0\x03");
+                Thread.Sleep(5);
+            }
+            if (this.mayIn3.Started && this._m3.batTatIn)
+            {
+                this.mayIn3.Send("\x02O0\x03");
+                Thread.Sleep(5);
+            }
+            if (this.mayIn4.Started && this._m4.batTatIn)
+            {
+                this.mayIn4.Send("\x02O0\x03");
+                Thread.Sleep(5);
+            }
+            if (this.mayIn5.Started && this._m5.batTatIn)
+            {
+                this.mayIn5.Send("\x02O0\x03");
+                Thread.Sleep(5);
+            }
+            if (this.mayIn6.Started && this._m6.batTatIn)
+            {
+                this.mayIn6.Send("\x02O0\x03");
+                Thread.Sleep(5);
+            }
 
         }
 
         private void btnOk1_Click(object sender, EventArgs e)
         {
-            // Only emptiness is checked. int.Parse throws on non-numeric text, and an entry of 0
-            // stops the run at the first count reply.
-            if (!string.IsNullOrEmpty(txtSLCanIn1.Text))
+            // Empty or non-numeric text is refused, and an entry of 0 stops the run at the first
+            // count reply.
+            int slCanIn;
+            if (int.TryParse(txtSLCanIn1.Text.Trim(), out slCanIn))
             {
                 // The trimmed text is kept on the label and later parsed again when the run record
                 // is opened.
                 lblSLCanIn1.Text = txtSLCanIn1.Text.Trim();
-                this._m1.slCanIn = int.Parse(txtSLCanIn1.Text.Trim());
+                this._m1.slCanIn = slCanIn;
                 txtSLCanIn1.Clear();
                 cbbMaXe1.Enabled = true;
                 // The printed count is reset so the new target is counted from zero.
@@ -565,10 +606,11 @@ namespace control6Printer
         }
         private void btnOk2_Click(object sender, EventArgs e)
         {
-            if (!string.IsNullOrEmpty(txtSLCanIn2.Text))
+            int slCanIn;
+            if (int.TryParse(txtSLCanIn2.Text.Trim(), out slCanIn))
             {
                 lblSLCanIn2.Text = txtSLCanIn2.Text.Trim();
-                this._m2.slCanIn = int.Parse(txtSLCanIn2.Text.Trim());
+                this._m2.slCanIn = slCanIn;
                 txtSLCanIn2.Clear();
                 cbbMaXe2.Enabled = true;
                 lblSLDain2.Text = "0";
@@ -581,10 +623,11 @@ namespace control6Printer
         }
         private void btnOk3_Click(object sender, EventArgs e)
         {
-            if (!string.IsNullOrEmpty(txtSLCanIn3.Text))
+            int slCanIn;
+            if (int.TryParse(txtSLCanIn3.Text.Trim(), out slCanIn))
             {
                 lblSLCanIn3.Text = txtSLCanIn3.Text.Trim();
-                this._m3.slCanIn = int.Parse(txtSLCanIn3.Text.Trim());
+                this._m3.slCanIn = slCanIn;
                 txtSLCanIn3.Clear();
                 cbbMaXe3.Enabled = true;
                 lblSLDain3.Text = "0";
@@ -597,10 +640,11 @@ namespace control6Printer
         }
         private void btnOk4_Click(object sender, EventArgs e)
         {
-            if (!string.IsNullOrEmpty(txtSLCanIn4.Text))
+            int slCanIn;
+            if (int.TryParse(txtSLCanIn4.Text.Trim(), out slCanIn))
             {
                 lblSLCanIn4.Text = txtSLCanIn4.Text.Trim();
-                this._m4.slCanIn = int.Parse(txtSLCanIn4.Text.Trim());
+                this._m4.slCanIn = slCanIn;
                 txtSLCanIn4.Clear();
                 cbbMaXe4.Enabled = true;
                 lblSLDain4.Text = "0";
@@ -613,10 +657,11 @@ namespace control6Printer
         }
         private void btnOk5_Click(object sender, EventArgs e)
         {
-            if (!string.IsNullOrEmpty(txtSLCanIn5.Text))
+            int slCanIn;
+            if (int.TryParse(txtSLCanIn5.Text.Trim(), out slCanIn))
             {
                 lblSLCanIn5.Text = txtSLCanIn5.Text.Trim();
-                this._m5.slCanIn = int.Parse(txtSLCanIn5.Text.Trim());
+                this._m5.slCanIn = slCanIn;
                 txtSLCanIn5.Clear();
                 cbbMaXe5.Enabled = true;
                 lblSLDain5.Text = "0";
@@ -629,10 +674,11 @@ namespace control6Printer
         }
         private void btnOk6_Click(object sender, EventArgs e)
         {
-            if (!string.IsNullOrEmpty(txtSLCanIn6.Text))
+            int slCanIn;
+            if (int.TryParse(txtSLCanIn6.Text.Trim(), out slCanIn))
             {
                 lblSLCanIn6.Text = txtSLCanIn6.Text.Trim();
-                this._m6.slCanIn = int.Parse(txtSLCanIn6.Text.Trim());
+                this._m6.slCanIn = slCanIn;
                 txtSLCanIn6.Clear();
                 cbbMaXe6.Enabled = true;
                 lblSLDain6.Text = "0";

@@ -89,10 +89,10 @@ namespace control6Printer
                                 {
                                     // Characters 1 to 8 are read as the printer's counter, so
                                     // character 0 is skipped. The length check above keeps
-                                    // Substring in range. Int32.Parse throws if those eight
-                                    // characters are not digits, and the exception comes out of
-                                    // Invoke into the socket callback.
-                                    b = Int32.Parse(str.Substring(1, 8));
+                                    // Substring in range. If those eight characters are not
+                                    // digits, the counter counts as unchanged and is asked again.
+                                    if (!Int32.TryParse(str.Substring(1, 8), out b))
+                                        b = _m6.iniCount;
                                     // The done count goes up by one only when the counter differs
                                     // from the last value seen. Repeated frames with the same
                                     // counter therefore count nothing. The change is not checked
@@ -205,9 +205,10 @@ namespace control6Printer
                             {
                                 if (_m5.slDaIn < _m5.slCanIn)
                                 {
-                                    // Can throw on a frame whose characters 1 to 8 are not all
-                                    // digits.
-                                    b = Int32.Parse(str.Substring(1, 8));
+                                    // A frame whose characters 1 to 8 are not all digits counts
+                                    // as the counter unchanged.
+                                    if (!Int32.TryParse(str.Substring(1, 8), out b))
+                                        b = _m5.iniCount;
                                     if (_m5.iniCount != b)
                                     {
                                         lblDemIn5.Text = b + "";
@@ -303,9 +304,10 @@ namespace control6Printer
                             {
                                 if (_m4.slDaIn < _m4.slCanIn)
                                 {
-                                    // Can throw on a frame whose characters 1 to 8 are not all
-                                    // digits.
-                                    b = Int32.Parse(str.Substring(1, 8));
+                                    // A frame whose characters 1 to 8 are not all digits counts
+                                    // as the counter unchanged.
+                                    if (!Int32.TryParse(str.Substring(1, 8), out b))
+                                        b = _m4.iniCount;
                                     if (_m4.iniCount != b)
                                     {
                                         lblDemIn4.Text = b + "";
@@ -401,9 +403,10 @@ namespace control6Printer
                             {
                                 if (_m3.slDaIn < _m3.slCanIn)
                                 {
-                                    // Can throw on a frame whose characters 1 to 8 are not all
-                                    // digits.
-                                    b = Int32.Parse(str.Substring(1, 8));
+                                    // A frame whose characters 1 to 8 are not all digits counts
+                                    // as the counter unchanged.
+                                    if (!Int32.TryParse(str.Substring(1, 8), out b))
+                                        b = _m3.iniCount;
                                     if (_m3.iniCount != b)
                                     {
                                         lblDemIn3.Text = b + "";
@@ -499,9 +502,10 @@ namespace control6Printer
                             {
                                 if (_m2.slDaIn < _m2.slCanIn)
                                 {
-                                    // Can throw on a frame whose characters 1 to 8 are not all
-                                    // digits.
-                                    b = Int32.Parse(str.Substring(1, 8));
+                                    // A frame whose characters 1 to 8 are not all digits counts
+                                    // as the counter unchanged.
+                                    if (!Int32.TryParse(str.Substring(1, 8), out b))
+                                        b = _m2.iniCount;
                                     if (_m2.iniCount != b)
                                     {
                                         lblDemIn2.Text = b + "";

@@ -99,7 +99,7 @@ namespace PrinterStandIn
         }
 
         /// <summary>Carries out one command and gives the answer to send back.</summary>
-        private string Answer(string command)
+        protected virtual string Answer(string command)
         {
             lock (gate)
             {

@@ -94,7 +94,12 @@ namespace control6Printer.Tests
         /// <summary>Plays printer N at its address from the settings, marking a label each 150 ms.</summary>
         public Printer Printer(int n, bool beamOn = true)
         {
-            Printer p = new Printer(ConfigurationManager.AppSettings["MayIn" + n], 3100, beamOn, 150);
+            return Start(new Printer(ConfigurationManager.AppSettings["MayIn" + n], 3100, beamOn, 150));
+        }
+
+        /// <summary>Starts a printer, which stops with the program.</summary>
+        public P Start<P>(P p) where P : Printer
+        {
             p.Start();
             printers.Add(p);
             return p;

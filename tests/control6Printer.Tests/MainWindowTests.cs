@@ -27,10 +27,17 @@ namespace control6Printer.Tests
         }
 
         [Fact]
-        public void Start_WithoutMaXe_SaysTheFileIsNotFound()
+        public void Start_WithoutMaXe_SaysTheFileIsNotFound_AndOpensWithEmptyLists()
         {
-            using (new App(withCodes: false))
-                Assert.Equal("Không tìm thấy file!", App.Answer(DialogResult.OK));
+            using (App app = new App(withCodes: false))
+            {
+                // Once for each of the six code lists.
+                for (int n = 1; n <= 6; n++)
+                    Assert.Equal("Không tìm thấy file!", App.Answer(DialogResult.OK));
+                App.WaitForm<Form1>();
+                Assert.Empty(app.Do(() => app.Get<ComboBoxEx>("cbbMaXe6").Items));
+                Assert.Equal(App.Today, app.Do(() => app.Get<Label>("lblNSX6").Text));
+            }
         }
 
         [Fact]
@@ -70,6 +77,12 @@ namespace control6Printer.Tests
                 app.Do(() => app.Get<SwitchButton>("swKetNoi2").Value = true);
                 app.Later(() => app.Get<Button>("btnOk2").PerformClick());
                 Assert.Equal("Không được để trống", App.Answer(DialogResult.OK));
+                Assert.False(app.Do(() => app.Get<Control>("cbbMaXe2").Enabled));
+
+                app.Do(() => app.Get<TextBox>("txtSLCanIn2").Text = "12a");
+                app.Later(() => app.Get<Button>("btnOk2").PerformClick());
+                Assert.Equal("Không được để trống", App.Answer(DialogResult.OK));
+                Assert.Equal("", app.Do(() => app.Get<Label>("lblSLCanIn2").Text));
                 Assert.False(app.Do(() => app.Get<Control>("cbbMaXe2").Enabled));
 
                 app.Do(() =>
@@ -136,7 +149,7 @@ namespace control6Printer.Tests
         {
             using (App app = new App())
             {
-                app.Printer(1);
+                Printer p = app.Printer(1);
                 app.Ready(1, "5", 0);
                 app.Do(() => app.Get<SwitchButton>("swKetNoi1").Value = false);
                 app.Do(() => app.Get<SwitchButton>("swKetNoi1").Value = true);
@@ -144,6 +157,9 @@ namespace control6Printer.Tests
                 Assert.Equal("Chưa nhập số lượng cần in", App.Answer(DialogResult.OK));
                 app.Until(() => !app.Get<SwitchButton>("swBatTatIn1").Value);
                 Assert.Empty(App.Rows("Mayin1"));
+                // Nothing was started, so nothing is told to stop.
+                System.Threading.Thread.Sleep(300);
+                Assert.DoesNotContain("O0", p.Commands);
             }
         }
 
@@ -165,6 +181,37 @@ namespace control6Printer.Tests
                 Assert.Equal(new[] { "O0", "RA" }, p1.Commands.Skip(p1.Commands.Length - 2));
                 Assert.Equal(3, App.Rows("Mayin1").Single()["SLHoanThanh"]);
                 Assert.Equal(2, App.Rows("Mayin4").Single()["SLHoanThanh"]);
+            }
+        }
+
+        /// <summary>A printer whose first counter answer holds no digits.</summary>
+        private class GarbledPrinter : Printer
+        {
+            private bool garbled;
+
+            public GarbledPrinter(string address) : base(address, 3100, true, 150)
+            {
+            }
+
+            protected override string Answer(string command)
+            {
+                if (command != "GA" || garbled)
+                    return base.Answer(command);
+                garbled = true;
+                return "ERR-0001";
+            }
+        }
+
+        [Fact]
+        public void Count_AFrameWithoutDigits_CountsNothingAndCountingGoesOn()
+        {
+            using (App app = new App())
+            {
+                app.Start(new GarbledPrinter(System.Configuration.ConfigurationManager.AppSettings["MayIn1"]));
+                app.Ready(1, "2", 0);
+                app.Do(() => app.Get<SwitchButton>("swBatTatIn1").Value = true);
+                app.Until(() => app.Get<GroupPanel>("grPanel1").Text == "MÁY IN 1/Dừng in");
+                Assert.Equal(2, App.Rows("Mayin1").Single()["SLHoanThanh"]);
             }
         }
 
@@ -225,16 +272,21 @@ namespace control6Printer.Tests
         }
 
         [Fact]
-        public void Close_WhilePrinter1Prints_TellsItToStop()
+        public void Close_WhilePrinters1And5Print_TellsThemToStop()
         {
             using (App app = new App())
             {
-                Printer p = app.Printer(1);
-                app.Ready(1, "100", 0);
-                app.Do(() => app.Get<SwitchButton>("swBatTatIn1").Value = true);
-                app.Until(() => app.Get<GroupPanel>("grPanel1").Text == "MÁY IN 1/Đang in...");
+                Printer p1 = app.Printer(1);
+                Printer p5 = app.Printer(5);
+                foreach (int n in new[] { 1, 5 })
+                {
+                    app.Ready(n, "100", 0);
+                    app.Do(() => app.Get<SwitchButton>("swBatTatIn" + n).Value = true);
+                    app.Until(() => app.Get<GroupPanel>("grPanel" + n).Text == "MÁY IN " + n + "/Đang in...");
+                }
                 app.Close();
-                Assert.Equal("O0", App.Wait(() => p.Commands.LastOrDefault(c => c == "O0")));
+                foreach (Printer p in new[] { p1, p5 })
+                    Assert.Equal("O0", App.Wait(() => p.Commands.LastOrDefault(c => c == "O0")));
             }
         }
     }
