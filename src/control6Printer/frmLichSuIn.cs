@@ -402,17 +402,18 @@ namespace control6Printer
             ExcelWorkSheet.get_Range("G4", "G100000").HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignCenter;
             ExcelWorkSheet.get_Range("H4", "H100000").HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignCenter;
 
-            // Number formats are set before any values are written. Columns C and D are text
-            // ("@"), so contents and vehicle codes are kept exactly as shown, not converted to
-            // numbers or dates. Column B uses a month-first display.
-            ExcelWorkSheet.get_Range("B4", "B100000").NumberFormat = "MM/dd/yyyy";
+            // Number formats are set before any values are written. Columns B, C and D are text
+            // ("@"), so dates, contents and vehicle codes are kept exactly as shown, not converted
+            // to numbers or dates.
+            ExcelWorkSheet.get_Range("B4", "B100000").NumberFormat = "@";
             ExcelWorkSheet.get_Range("D4", "D100000").NumberFormat = "@";
             ExcelWorkSheet.get_Range("C4", "C100000").NumberFormat = "@";
 
             ExcelWorkSheet.Cells[1, 1] = "BẢNG THỐNG KÊ";
-            // These eight headers line up by position with the eight designer columns of
-            // dgvLichSuIn: ID, NgayThang, NoiDungBanTin, MaXe, GioDat, SLDat, GioHoanThanh,
-            // SLHoanThanh. Reordering either side shifts the data under the wrong header.
+            // STT is the running number. The seven headers after it line up by position with the
+            // designer columns of dgvLichSuIn after ID: NgayThang, NoiDungBanTin, MaXe, GioDat,
+            // SLDat, GioHoanThanh, SLHoanThanh. Reordering either side shifts the data under the
+            // wrong header.
             ExcelWorkSheet.Cells[3, 1] = "STT";
             ExcelWorkSheet.Cells[3, 2] = "Ngày";
             ExcelWorkSheet.Cells[3, 3] = "Nội Dung";
@@ -426,14 +427,12 @@ namespace control6Printer
             // designer, so RowCount holds only data rows and there is no trailing blank row.
             for (int i = 0; i < dgvLichSuIn.RowCount; i++)
             {
-                for (int j = 0; j < 8; j++)
+                for (int j = 1; j < 8; j++)
                 {
-                    // The first column is written with the running number and then, on the j = 0
-                    // pass, with the grid's first cell. The value from the grid is the one that
-                    // remains.
+                    // The first column holds the running number, and the grid's ID is not copied.
                     ExcelWorkSheet.Cells[i + 4, 1] = i + 1;
                     // Values are copied as trimmed strings. Excel then applies the column's
-                    // format, which is text for C and D.
+                    // format, which is text for B, C and D.
                     ExcelWorkSheet.Cells[i + 4, j + 1] = dgvLichSuIn.Rows[i].Cells[j].Value.ToString().Trim();
                 }
             }
