@@ -16,10 +16,10 @@ namespace CalroNix
         /// </summary>
         private string strConn = ConfigurationManager.ConnectionStrings["DBXiMang"].ConnectionString;
         /// <summary>
-        /// Captured once when the object is built, so an instance kept past midnight keeps writing
-        /// and matching the previous day's date string, e.g. "05/03/2024".
+        /// Today's date string, e.g. "05/03/2024", read anew at each use, so an instance kept past
+        /// midnight writes and matches the new day.
         /// </summary>
-        private string dt = DateTime.Now.ToString("dd/MM/yyyy");
+        private string dt { get { return DateTime.Now.ToString("dd/MM/yyyy"); } }
 
          public string LayTenSanPham(string masp)
         {
@@ -32,14 +32,20 @@ namespace CalroNix
             SqlCommand sqlcmd = new SqlCommand(sql, con);
             sqlcmd.Parameters.AddWithValue("@masp", masp ?? "");
             SqlDataReader sqldata = sqlcmd.ExecuteReader();
-            while (sqldata.Read())
+            try
             {
-                // With several matching rows the last one read wins; with none the result stays
-                // empty.
-                str = sqldata[0].ToString();
+                while (sqldata.Read())
+                {
+                    // With several matching rows the last one read wins; with none the result stays
+                    // empty.
+                    str = sqldata[0].ToString();
+                }
             }
-            sqldata.Close();
-            con.Close();
+            finally
+            {
+                sqldata.Close();
+                con.Close();
+            }
             return str;
         }
 
@@ -118,7 +124,7 @@ namespace CalroNix
 
         public bool kiemTraTonTaiCuaMaXe(string table, string maxe)
         {
-            
+            temp = false;
             if (con == null)
                 con = new SqlConnection(strConn);
             if (con.State == ConnectionState.Closed)
@@ -128,17 +134,23 @@ namespace CalroNix
             sqlcmd.Parameters.AddWithValue("@maxe", maxe ?? "");
             sqlcmd.Parameters.AddWithValue("@ngaythang", dt);
             SqlDataReader sqldata = sqlcmd.ExecuteReader();
-            while (sqldata.Read())
+            try
             {
-                // CompareTo is ordinal-sensitive to the culture, so this match can differ from the
-                // database's own collation in the WHERE clause.
-                if (maxe.CompareTo(sqldata[0].ToString()) == 0 )
+                while (sqldata.Read())
                 {
-                    temp = true;
+                    // CompareTo is ordinal-sensitive to the culture, so this match can differ from the
+                    // database's own collation in the WHERE clause.
+                    if (maxe.CompareTo(sqldata[0].ToString()) == 0 )
+                    {
+                        temp = true;
+                    }
                 }
             }
-            sqldata.Close();
-            con.Close();
+            finally
+            {
+                sqldata.Close();
+                con.Close();
+            }
             if (temp)
             {
                 // The flag is an instance field, so it must be reset here or the next call would
