@@ -34,19 +34,19 @@ namespace control6Printer
                                     // Characters 1 to 8 hold the machine's running count. For a
                                     // 10-character reply, "s00000123x" gives 123. If those eight
                                     // characters are not all digits, the count counts as unchanged.
-                                    int maxValue;
-                                    if (!int.TryParse(receiveString.Substring(1, 8), out maxValue))
-                                        maxValue = this._m1.iniCount;
+                                    int demIn;
+                                    if (!int.TryParse(receiveString.Substring(1, 8), out demIn))
+                                        demIn = this._m1.iniCount;
                                     // A change in the machine's count means one more label was
                                     // marked. slDaIn goes up by one per change, not by the size of
                                     // the jump. So a jump from 5 to 8 between polls still adds
                                     // only one.
-                                    if (this._m1.iniCount != maxValue)
+                                    if (this._m1.iniCount != demIn)
                                     {
 
-                                        this.lblDemIn1.Text = maxValue.ToString();
+                                        this.lblDemIn1.Text = demIn.ToString();
                                         // đây là trường hợp tem đã qua 2 tia
-                                        this._m1.iniCount = maxValue;
+                                        this._m1.iniCount = demIn;
                                         // Pre-increment, so the label shows the new value and
                                         // slDaIn stays in step with what is displayed.
                                         this.lblSLDain1.Text = (++this._m1.slDaIn).ToString();

@@ -69,7 +69,7 @@ namespace control6Printer
                     this.Invoke(new Action(delegate ()
                     {
                         string str;
-                        int b;
+                        int demIn;
                         str = mayIn6.ReceiveString;
                         // A reply with neither "$" nor "!" is treated as a counter frame. All
                         // other replies are matched by the else-if chain below, and only the first
@@ -91,17 +91,17 @@ namespace control6Printer
                                     // character 0 is skipped. The length check above keeps
                                     // Substring in range. If those eight characters are not
                                     // digits, the counter counts as unchanged and is asked again.
-                                    if (!Int32.TryParse(str.Substring(1, 8), out b))
-                                        b = _m6.iniCount;
+                                    if (!Int32.TryParse(str.Substring(1, 8), out demIn))
+                                        demIn = _m6.iniCount;
                                     // The done count goes up by one only when the counter differs
                                     // from the last value seen. Repeated frames with the same
                                     // counter therefore count nothing. The change is not checked
                                     // to be exactly one, so a jump of several marks still adds
                                     // one.
-                                    if (_m6.iniCount != b)
+                                    if (_m6.iniCount != demIn)
                                     {
-                                        lblDemIn6.Text = b + "";
-                                        _m6.iniCount = b;
+                                        lblDemIn6.Text = demIn + "";
+                                        _m6.iniCount = demIn;
                                         lblSLDain6.Text = (++_m6.slDaIn)+"";
                                         // The timer is restarted after a new count only while
                                         // getCount is set. getCount is set when printing starts
@@ -195,7 +195,7 @@ namespace control6Printer
                     this.Invoke(new Action(delegate ()
                     {
                         string str;
-                        int b;
+                        int demIn;
                         str = mayIn5.ReceiveString;
                         // Counter frames have no "$" and no "!". Branch order matters in the same
                         // way as for printer 6.
@@ -207,12 +207,12 @@ namespace control6Printer
                                 {
                                     // A frame whose characters 1 to 8 are not all digits counts
                                     // as the counter unchanged.
-                                    if (!Int32.TryParse(str.Substring(1, 8), out b))
-                                        b = _m5.iniCount;
-                                    if (_m5.iniCount != b)
+                                    if (!Int32.TryParse(str.Substring(1, 8), out demIn))
+                                        demIn = _m5.iniCount;
+                                    if (_m5.iniCount != demIn)
                                     {
-                                        lblDemIn5.Text = b + "";
-                                        _m5.iniCount = b;
+                                        lblDemIn5.Text = demIn + "";
+                                        _m5.iniCount = demIn;
                                         lblSLDain5.Text = (++_m5.slDaIn) + "";
                                         if (_m5.getCount)
                                         {
@@ -296,7 +296,7 @@ namespace control6Printer
                     this.Invoke(new Action(delegate ()
                     {
                         string str;
-                        int b;
+                        int demIn;
                         str = mayIn4.ReceiveString;
                         if (!str.Contains("$") && !str.Contains("!"))
                         {
@@ -306,12 +306,12 @@ namespace control6Printer
                                 {
                                     // A frame whose characters 1 to 8 are not all digits counts
                                     // as the counter unchanged.
-                                    if (!Int32.TryParse(str.Substring(1, 8), out b))
-                                        b = _m4.iniCount;
-                                    if (_m4.iniCount != b)
+                                    if (!Int32.TryParse(str.Substring(1, 8), out demIn))
+                                        demIn = _m4.iniCount;
+                                    if (_m4.iniCount != demIn)
                                     {
-                                        lblDemIn4.Text = b + "";
-                                        _m4.iniCount = b;
+                                        lblDemIn4.Text = demIn + "";
+                                        _m4.iniCount = demIn;
                                         lblSLDain4.Text = (++_m4.slDaIn) + "";
                                         if (_m4.getCount)
                                         {
@@ -395,7 +395,7 @@ namespace control6Printer
                     this.Invoke(new Action(delegate ()
                     {
                         string str;
-                        int b;
+                        int demIn;
                         str = mayIn3.ReceiveString;
                         if (!str.Contains("$") && !str.Contains("!"))
                         {
@@ -405,12 +405,12 @@ namespace control6Printer
                                 {
                                     // A frame whose characters 1 to 8 are not all digits counts
                                     // as the counter unchanged.
-                                    if (!Int32.TryParse(str.Substring(1, 8), out b))
-                                        b = _m3.iniCount;
-                                    if (_m3.iniCount != b)
+                                    if (!Int32.TryParse(str.Substring(1, 8), out demIn))
+                                        demIn = _m3.iniCount;
+                                    if (_m3.iniCount != demIn)
                                     {
-                                        lblDemIn3.Text = b + "";
-                                        _m3.iniCount = b;
+                                        lblDemIn3.Text = demIn + "";
+                                        _m3.iniCount = demIn;
                                         lblSLDain3.Text = (++_m3.slDaIn) + "";
                                         if (_m3.getCount)
                                         {
@@ -494,7 +494,7 @@ namespace control6Printer
                     this.Invoke(new Action(delegate ()
                     {
                         string str;
-                        int b;
+                        int demIn;
                         str = mayIn2.ReceiveString;
                         if (!str.Contains("$") && !str.Contains("!"))
                         {
@@ -504,12 +504,12 @@ namespace control6Printer
                                 {
                                     // A frame whose characters 1 to 8 are not all digits counts
                                     // as the counter unchanged.
-                                    if (!Int32.TryParse(str.Substring(1, 8), out b))
-                                        b = _m2.iniCount;
-                                    if (_m2.iniCount != b)
+                                    if (!Int32.TryParse(str.Substring(1, 8), out demIn))
+                                        demIn = _m2.iniCount;
+                                    if (_m2.iniCount != demIn)
                                     {
-                                        lblDemIn2.Text = b + "";
-                                        _m2.iniCount = b;
+                                        lblDemIn2.Text = demIn + "";
+                                        _m2.iniCount = demIn;
                                         lblSLDain2.Text = (++_m2.slDaIn) + "";
                                         if (_m2.getCount)
                                         {
