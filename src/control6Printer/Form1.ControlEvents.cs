@@ -337,7 +337,7 @@ namespace control6Printer
                         // A run record is opened with the message text, the code, the start time
                         // and the target quantity. int.Parse relies on the label holding digits,
                         // which btnOk1 checked when it parsed the same text.
-                        Acc.ThemMoiDuLieu("Mayin1", lblBanTin1.Text, cbbMaXe1.SelectedItem.ToString().Trim(), DateTime.Now.ToString("HH:mm"), int.Parse(lblSLCanIn1.Text));
+                        sql.ThemMoiDuLieu("Mayin1", lblBanTin1.Text, cbbMaXe1.SelectedItem.ToString().Trim(), DateTime.Now.ToString("HH:mm"), int.Parse(lblSLCanIn1.Text));
                     }
                     else
                     {
@@ -361,7 +361,7 @@ namespace control6Printer
                     this.mayIn1.Send("\x02O0\x03");
                     // The run record is closed with the end time and the count shown, matched by
                     // machine name and code.
-                    Acc.CapNhatDuLieu("Mayin1", DateTime.Now.ToString("HH:mm"), int.Parse(lblSLDain1.Text), cbbMaXe1.SelectedItem.ToString().Trim());
+                    sql.CapNhatDuLieu("Mayin1", DateTime.Now.ToString("HH:mm"), int.Parse(lblSLDain1.Text), cbbMaXe1.SelectedItem.ToString().Trim());
                 }
             }
             #endregion
@@ -377,7 +377,7 @@ namespace control6Printer
                     {
                         this.mayIn2.Send("\x02O1\x03");
                         cbbMaXe2.Enabled = false;
-                        Acc.ThemMoiDuLieu("Mayin2", lblBanTin2.Text, cbbMaXe2.SelectedItem.ToString().Trim(), DateTime.Now.ToString("HH:mm"), int.Parse(lblSLCanIn2.Text));
+                        sql.ThemMoiDuLieu("Mayin2", lblBanTin2.Text, cbbMaXe2.SelectedItem.ToString().Trim(), DateTime.Now.ToString("HH:mm"), int.Parse(lblSLCanIn2.Text));
                     }
                     else
                     {
@@ -396,7 +396,7 @@ namespace control6Printer
                 {
                     timer2.Stop();
                     this.mayIn2.Send("\x02O0\x03");
-                    Acc.CapNhatDuLieu("Mayin2", DateTime.Now.ToString("HH:mm"), int.Parse(lblSLDain2.Text), cbbMaXe2.SelectedItem.ToString().Trim());
+                    sql.CapNhatDuLieu("Mayin2", DateTime.Now.ToString("HH:mm"), int.Parse(lblSLDain2.Text), cbbMaXe2.SelectedItem.ToString().Trim());
                 }
             }
             #endregion
@@ -412,7 +412,7 @@ namespace control6Printer
                     {
                         this.mayIn3.Send("\x02O1\x03");
                         cbbMaXe3.Enabled = false;
-                        Acc.ThemMoiDuLieu("Mayin3", lblBanTin3.Text, cbbMaXe3.SelectedItem.ToString().Trim(), DateTime.Now.ToString("HH:mm"), int.Parse(lblSLCanIn3.Text));
+                        sql.ThemMoiDuLieu("Mayin3", lblBanTin3.Text, cbbMaXe3.SelectedItem.ToString().Trim(), DateTime.Now.ToString("HH:mm"), int.Parse(lblSLCanIn3.Text));
                     }
                     else
                     {
@@ -431,7 +431,7 @@ namespace control6Printer
                 {
                     timer3.Stop();
                     this.mayIn3.Send("\x02O0\x03");
-                    Acc.CapNhatDuLieu("Mayin3", DateTime.Now.ToString("HH:mm"), int.Parse(lblSLDain3.Text), cbbMaXe3.SelectedItem.ToString().Trim());
+                    sql.CapNhatDuLieu("Mayin3", DateTime.Now.ToString("HH:mm"), int.Parse(lblSLDain3.Text), cbbMaXe3.SelectedItem.ToString().Trim());
                 }
             }
             #endregion
@@ -447,7 +447,7 @@ namespace control6Printer
                     {
                         this.mayIn4.Send("\x02O1\x03");
                         cbbMaXe4.Enabled = false;
-                        Acc.ThemMoiDuLieu("Mayin4", lblBanTin4.Text, cbbMaXe4.SelectedItem.ToString().Trim(), DateTime.Now.ToString("HH:mm"), int.Parse(lblSLCanIn4.Text));
+                        sql.ThemMoiDuLieu("Mayin4", lblBanTin4.Text, cbbMaXe4.SelectedItem.ToString().Trim(), DateTime.Now.ToString("HH:mm"), int.Parse(lblSLCanIn4.Text));
                     }
                     else
                     {
@@ -466,7 +466,7 @@ namespace control6Printer
                 {
                     timer4.Stop();
                     this.mayIn4.Send("\x02O0\x03");
-                    Acc.CapNhatDuLieu("Mayin4", DateTime.Now.ToString("HH:mm"), int.Parse(lblSLDain4.Text), cbbMaXe4.SelectedItem.ToString().Trim());
+                    sql.CapNhatDuLieu("Mayin4", DateTime.Now.ToString("HH:mm"), int.Parse(lblSLDain4.Text), cbbMaXe4.SelectedItem.ToString().Trim());
                 }
             }
             #endregion
@@ -482,7 +482,7 @@ namespace control6Printer
                     {
                         this.mayIn5.Send("\x02O1\x03");
                         cbbMaXe5.Enabled = false;
-                        Acc.ThemMoiDuLieu("Mayin5", lblBanTin5.Text, cbbMaXe5.SelectedItem.ToString().Trim(), DateTime.Now.ToString("HH:mm"), int.Parse(lblSLCanIn5.Text));
+                        sql.ThemMoiDuLieu("Mayin5", lblBanTin5.Text, cbbMaXe5.SelectedItem.ToString().Trim(), DateTime.Now.ToString("HH:mm"), int.Parse(lblSLCanIn5.Text));
                     }
                     else
                     {
@@ -501,7 +501,7 @@ namespace control6Printer
                 {
                     timer5.Stop();
                     this.mayIn5.Send("\x02O0\x03");
-                    Acc.CapNhatDuLieu("Mayin5", DateTime.Now.ToString("HH:mm"), int.Parse(lblSLDain5.Text), cbbMaXe5.SelectedItem.ToString().Trim());
+                    sql.CapNhatDuLieu("Mayin5", DateTime.Now.ToString("HH:mm"), int.Parse(lblSLDain5.Text), cbbMaXe5.SelectedItem.ToString().Trim());
                 }
             }
             #endregion
@@ -517,7 +517,7 @@ namespace control6Printer
                     {
                         this.mayIn6.Send("\x02O1\x03");
                         cbbMaXe6.Enabled = false;
-                        Acc.ThemMoiDuLieu("Mayin6", lblBanTin6.Text, cbbMaXe6.SelectedItem.ToString().Trim(), DateTime.Now.ToString("HH:mm"), int.Parse(lblSLCanIn6.Text));
+                        sql.ThemMoiDuLieu("Mayin6", lblBanTin6.Text, cbbMaXe6.SelectedItem.ToString().Trim(), DateTime.Now.ToString("HH:mm"), int.Parse(lblSLCanIn6.Text));
                     }
                     else
                     {
@@ -536,7 +536,7 @@ namespace control6Printer
                 {
                     timer6.Stop();
                     this.mayIn6.Send("\x02O0\x03");
-                    Acc.CapNhatDuLieu("Mayin6", DateTime.Now.ToString("HH:mm"), int.Parse(lblSLDain6.Text), cbbMaXe6.SelectedItem.ToString().Trim());
+                    sql.CapNhatDuLieu("Mayin6", DateTime.Now.ToString("HH:mm"), int.Parse(lblSLDain6.Text), cbbMaXe6.SelectedItem.ToString().Trim());
                 }
             }
             #endregion

@@ -20,7 +20,6 @@ namespace control6Printer
         ClientSocket mayIn5 = null;
         ClientSocket mayIn6 = null;
         LogSQLserver sql = new LogSQLserver();
-        LogSQLserver Acc = new LogSQLserver();
         /// <summary>
         /// Per-printer run state read and changed by that printer's receive handler: target and
         /// done counts, last counter seen from the printer, and the start and stop flags.
