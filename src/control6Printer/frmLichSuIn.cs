@@ -13,7 +13,7 @@ namespace control6Printer
         /// One data-access instance is shared by every handler on this form. Each query below goes
         /// through its CreataTable, and the result is bound straight to the grid.
         /// </summary>
-        CalroNix.LogSQLserver mayin = new CalroNix.LogSQLserver();
+        CalroNix.LogSQLserver sql = new CalroNix.LogSQLserver();
         public frmLichSuIn()
         {
             InitializeComponent();
@@ -75,27 +75,27 @@ namespace control6Printer
                 {
                     case 0:
                         dgvLichSuIn.Controls.Clear();
-                        dgvLichSuIn.DataSource = mayin.CreataTable("SELECT *FROM Mayin1");
+                        dgvLichSuIn.DataSource = sql.CreataTable("SELECT *FROM Mayin1");
                         break;
                     case 1:
                         dgvLichSuIn.Controls.Clear();
-                        dgvLichSuIn.DataSource = mayin.CreataTable("SELECT *FROM Mayin2");
+                        dgvLichSuIn.DataSource = sql.CreataTable("SELECT *FROM Mayin2");
                         break;
                     case 2:
                         dgvLichSuIn.Controls.Clear();
-                        dgvLichSuIn.DataSource = mayin.CreataTable("SELECT *FROM Mayin3");
+                        dgvLichSuIn.DataSource = sql.CreataTable("SELECT *FROM Mayin3");
                         break;
                     case 3:
                         dgvLichSuIn.Controls.Clear();
-                        dgvLichSuIn.DataSource = mayin.CreataTable("SELECT *FROM Mayin4");
+                        dgvLichSuIn.DataSource = sql.CreataTable("SELECT *FROM Mayin4");
                         break;
                     case 4:
                         dgvLichSuIn.Controls.Clear();
-                        dgvLichSuIn.DataSource = mayin.CreataTable("SELECT *FROM Mayin5");
+                        dgvLichSuIn.DataSource = sql.CreataTable("SELECT *FROM Mayin5");
                         break;
                     case 5:
                         dgvLichSuIn.Controls.Clear();
-                        dgvLichSuIn.DataSource = mayin.CreataTable("SELECT *FROM Mayin6");
+                        dgvLichSuIn.DataSource = sql.CreataTable("SELECT *FROM Mayin6");
                         break;
                 }
             }
@@ -112,27 +112,27 @@ namespace control6Printer
                         // day stored without a leading zero would not match. The "/" in the format
                         // string is the culture's date separator, so under a culture with a
                         // different separator the text changes too.
-                        dgvLichSuIn.DataSource = mayin.CreataTable("SELECT *FROM Mayin1 WHERE NgayThang='" + DateTime.Now.ToString("dd/MM/yyyy") + "'");
+                        dgvLichSuIn.DataSource = sql.CreataTable("SELECT *FROM Mayin1 WHERE NgayThang='" + DateTime.Now.ToString("dd/MM/yyyy") + "'");
                         break;
                     case 1:
                         dgvLichSuIn.Controls.Clear();
-                        dgvLichSuIn.DataSource = mayin.CreataTable("SELECT *FROM Mayin2 WHERE NgayThang='" + DateTime.Now.ToString("dd/MM/yyyy") + "'");
+                        dgvLichSuIn.DataSource = sql.CreataTable("SELECT *FROM Mayin2 WHERE NgayThang='" + DateTime.Now.ToString("dd/MM/yyyy") + "'");
                         break;
                     case 2:
                         dgvLichSuIn.Controls.Clear();
-                        dgvLichSuIn.DataSource = mayin.CreataTable("SELECT *FROM Mayin3 WHERE NgayThang='" + DateTime.Now.ToString("dd/MM/yyyy") + "'");
+                        dgvLichSuIn.DataSource = sql.CreataTable("SELECT *FROM Mayin3 WHERE NgayThang='" + DateTime.Now.ToString("dd/MM/yyyy") + "'");
                         break;
                     case 3:
                         dgvLichSuIn.Controls.Clear();
-                        dgvLichSuIn.DataSource = mayin.CreataTable("SELECT *FROM Mayin4 WHERE NgayThang='" + DateTime.Now.ToString("dd/MM/yyyy") + "'");
+                        dgvLichSuIn.DataSource = sql.CreataTable("SELECT *FROM Mayin4 WHERE NgayThang='" + DateTime.Now.ToString("dd/MM/yyyy") + "'");
                         break;
                     case 4:
                         dgvLichSuIn.Controls.Clear();
-                        dgvLichSuIn.DataSource = mayin.CreataTable("SELECT *FROM Mayin5 WHERE NgayThang='" + DateTime.Now.ToString("dd/MM/yyyy") + "'");
+                        dgvLichSuIn.DataSource = sql.CreataTable("SELECT *FROM Mayin5 WHERE NgayThang='" + DateTime.Now.ToString("dd/MM/yyyy") + "'");
                         break;
                     case 5:
                         dgvLichSuIn.Controls.Clear();
-                        dgvLichSuIn.DataSource = mayin.CreataTable("SELECT *FROM Mayin6 WHERE NgayThang='" + DateTime.Now.ToString("dd/MM/yyyy") + "'");
+                        dgvLichSuIn.DataSource = sql.CreataTable("SELECT *FROM Mayin6 WHERE NgayThang='" + DateTime.Now.ToString("dd/MM/yyyy") + "'");
                         break;
                 }
             }
@@ -154,27 +154,27 @@ namespace control6Printer
             {
                 case 0:
                     dgvLichSuIn.Controls.Clear();
-                    dgvLichSuIn.DataSource = mayin.CreataTable("SELECT *FROM Mayin1 WHERE NgayThang='" + DateTime.Now.ToString("dd/MM/yyyy") + "'");
+                    dgvLichSuIn.DataSource = sql.CreataTable("SELECT *FROM Mayin1 WHERE NgayThang='" + DateTime.Now.ToString("dd/MM/yyyy") + "'");
                     break;
                 case 1:
                     dgvLichSuIn.Controls.Clear();
-                    dgvLichSuIn.DataSource = mayin.CreataTable("SELECT *FROM Mayin2 WHERE NgayThang='" + DateTime.Now.ToString("dd/MM/yyyy") + "'");
+                    dgvLichSuIn.DataSource = sql.CreataTable("SELECT *FROM Mayin2 WHERE NgayThang='" + DateTime.Now.ToString("dd/MM/yyyy") + "'");
                     break;
                 case 2:
                     dgvLichSuIn.Controls.Clear();
-                    dgvLichSuIn.DataSource = mayin.CreataTable("SELECT *FROM Mayin3 WHERE NgayThang='" + DateTime.Now.ToString("dd/MM/yyyy") + "'");
+                    dgvLichSuIn.DataSource = sql.CreataTable("SELECT *FROM Mayin3 WHERE NgayThang='" + DateTime.Now.ToString("dd/MM/yyyy") + "'");
                     break;
                 case 3:
                     dgvLichSuIn.Controls.Clear();
-                    dgvLichSuIn.DataSource = mayin.CreataTable("SELECT *FROM Mayin4 WHERE NgayThang='" + DateTime.Now.ToString("dd/MM/yyyy") + "'");
+                    dgvLichSuIn.DataSource = sql.CreataTable("SELECT *FROM Mayin4 WHERE NgayThang='" + DateTime.Now.ToString("dd/MM/yyyy") + "'");
                     break;
                 case 4:
                     dgvLichSuIn.Controls.Clear();
-                    dgvLichSuIn.DataSource = mayin.CreataTable("SELECT *FROM Mayin5 WHERE NgayThang='" + DateTime.Now.ToString("dd/MM/yyyy") + "'");
+                    dgvLichSuIn.DataSource = sql.CreataTable("SELECT *FROM Mayin5 WHERE NgayThang='" + DateTime.Now.ToString("dd/MM/yyyy") + "'");
                     break;
                 case 5:
                     dgvLichSuIn.Controls.Clear();
-                    dgvLichSuIn.DataSource = mayin.CreataTable("SELECT *FROM Mayin6 WHERE NgayThang='" + DateTime.Now.ToString("dd/MM/yyyy") + "'");
+                    dgvLichSuIn.DataSource = sql.CreataTable("SELECT *FROM Mayin6 WHERE NgayThang='" + DateTime.Now.ToString("dd/MM/yyyy") + "'");
                     break;
             }
         }
@@ -185,27 +185,27 @@ namespace control6Printer
             {
                 case 0:
                     dgvLichSuIn.Controls.Clear();
-                    dgvLichSuIn.DataSource = mayin.CreataTable("SELECT *FROM Mayin1");
+                    dgvLichSuIn.DataSource = sql.CreataTable("SELECT *FROM Mayin1");
                     break;
                 case 1:
                     dgvLichSuIn.Controls.Clear();
-                    dgvLichSuIn.DataSource = mayin.CreataTable("SELECT *FROM Mayin2");
+                    dgvLichSuIn.DataSource = sql.CreataTable("SELECT *FROM Mayin2");
                     break;
                 case 2:
                     dgvLichSuIn.Controls.Clear();
-                    dgvLichSuIn.DataSource = mayin.CreataTable("SELECT *FROM Mayin3");
+                    dgvLichSuIn.DataSource = sql.CreataTable("SELECT *FROM Mayin3");
                     break;
                 case 3:
                     dgvLichSuIn.Controls.Clear();
-                    dgvLichSuIn.DataSource = mayin.CreataTable("SELECT *FROM Mayin4");
+                    dgvLichSuIn.DataSource = sql.CreataTable("SELECT *FROM Mayin4");
                     break;
                 case 4:
                     dgvLichSuIn.Controls.Clear();
-                    dgvLichSuIn.DataSource = mayin.CreataTable("SELECT *FROM Mayin5");
+                    dgvLichSuIn.DataSource = sql.CreataTable("SELECT *FROM Mayin5");
                     break;
                 case 5:
                     dgvLichSuIn.Controls.Clear();
-                    dgvLichSuIn.DataSource = mayin.CreataTable("SELECT *FROM Mayin6");
+                    dgvLichSuIn.DataSource = sql.CreataTable("SELECT *FROM Mayin6");
                     break;
             }
         }
@@ -223,27 +223,27 @@ namespace control6Printer
                 {
                     case 0:
                         dgvLichSuIn.Controls.Clear();
-                        dgvLichSuIn.DataSource = mayin.CreataTable("SELECT *FROM Mayin1 WHERE NgayThang='" + DateTime.Now.ToString("dd/MM/yyyy") + "'");
+                        dgvLichSuIn.DataSource = sql.CreataTable("SELECT *FROM Mayin1 WHERE NgayThang='" + DateTime.Now.ToString("dd/MM/yyyy") + "'");
                         break;
                     case 1:
                         dgvLichSuIn.Controls.Clear();
-                        dgvLichSuIn.DataSource = mayin.CreataTable("SELECT *FROM Mayin2 WHERE NgayThang='" + DateTime.Now.ToString("dd/MM/yyyy") + "'");
+                        dgvLichSuIn.DataSource = sql.CreataTable("SELECT *FROM Mayin2 WHERE NgayThang='" + DateTime.Now.ToString("dd/MM/yyyy") + "'");
                         break;
                     case 2:
                         dgvLichSuIn.Controls.Clear();
-                        dgvLichSuIn.DataSource = mayin.CreataTable("SELECT *FROM Mayin3 WHERE NgayThang='" + DateTime.Now.ToString("dd/MM/yyyy") + "'");
+                        dgvLichSuIn.DataSource = sql.CreataTable("SELECT *FROM Mayin3 WHERE NgayThang='" + DateTime.Now.ToString("dd/MM/yyyy") + "'");
                         break;
                     case 3:
                         dgvLichSuIn.Controls.Clear();
-                        dgvLichSuIn.DataSource = mayin.CreataTable("SELECT *FROM Mayin4 WHERE NgayThang='" + DateTime.Now.ToString("dd/MM/yyyy") + "'");
+                        dgvLichSuIn.DataSource = sql.CreataTable("SELECT *FROM Mayin4 WHERE NgayThang='" + DateTime.Now.ToString("dd/MM/yyyy") + "'");
                         break;
                     case 4:
                         dgvLichSuIn.Controls.Clear();
-                        dgvLichSuIn.DataSource = mayin.CreataTable("SELECT *FROM Mayin5 WHERE NgayThang='" + DateTime.Now.ToString("dd/MM/yyyy") + "'");
+                        dgvLichSuIn.DataSource = sql.CreataTable("SELECT *FROM Mayin5 WHERE NgayThang='" + DateTime.Now.ToString("dd/MM/yyyy") + "'");
                         break;
                     case 5:
                         dgvLichSuIn.Controls.Clear();
-                        dgvLichSuIn.DataSource = mayin.CreataTable("SELECT *FROM Mayin6 WHERE NgayThang='" + DateTime.Now.ToString("dd/MM/yyyy") + "'");
+                        dgvLichSuIn.DataSource = sql.CreataTable("SELECT *FROM Mayin6 WHERE NgayThang='" + DateTime.Now.ToString("dd/MM/yyyy") + "'");
                         break;
                 }
             }
@@ -253,27 +253,27 @@ namespace control6Printer
                 {
                     case 0:
                         dgvLichSuIn.Controls.Clear();
-                        dgvLichSuIn.DataSource = mayin.CreataTable("SELECT *FROM Mayin1");
+                        dgvLichSuIn.DataSource = sql.CreataTable("SELECT *FROM Mayin1");
                         break;
                     case 1:
                         dgvLichSuIn.Controls.Clear();
-                        dgvLichSuIn.DataSource = mayin.CreataTable("SELECT *FROM Mayin2");
+                        dgvLichSuIn.DataSource = sql.CreataTable("SELECT *FROM Mayin2");
                         break;
                     case 2:
                         dgvLichSuIn.Controls.Clear();
-                        dgvLichSuIn.DataSource = mayin.CreataTable("SELECT *FROM Mayin3");
+                        dgvLichSuIn.DataSource = sql.CreataTable("SELECT *FROM Mayin3");
                         break;
                     case 3:
                         dgvLichSuIn.Controls.Clear();
-                        dgvLichSuIn.DataSource = mayin.CreataTable("SELECT *FROM Mayin4");
+                        dgvLichSuIn.DataSource = sql.CreataTable("SELECT *FROM Mayin4");
                         break;
                     case 4:
                         dgvLichSuIn.Controls.Clear();
-                        dgvLichSuIn.DataSource = mayin.CreataTable("SELECT *FROM Mayin5");
+                        dgvLichSuIn.DataSource = sql.CreataTable("SELECT *FROM Mayin5");
                         break;
                     case 5:
                         dgvLichSuIn.Controls.Clear();
-                        dgvLichSuIn.DataSource = mayin.CreataTable("SELECT *FROM Mayin6");
+                        dgvLichSuIn.DataSource = sql.CreataTable("SELECT *FROM Mayin6");
                         break;
                 }
             }
@@ -289,27 +289,27 @@ namespace control6Printer
             {
                 case 0:
                     dgvLichSuIn.Controls.Clear();
-                    dgvLichSuIn.DataSource = mayin.CreataTable("SELECT *FROM Mayin1 WHERE NgayThang='" + dateTimePicker1.Value.ToString("dd/MM/yyyy") + "'");
+                    dgvLichSuIn.DataSource = sql.CreataTable("SELECT *FROM Mayin1 WHERE NgayThang='" + dateTimePicker1.Value.ToString("dd/MM/yyyy") + "'");
                     break;
                 case 1:
                     dgvLichSuIn.Controls.Clear();
-                    dgvLichSuIn.DataSource = mayin.CreataTable("SELECT *FROM Mayin2 WHERE NgayThang='" + dateTimePicker1.Value.ToString("dd/MM/yyyy") + "'");
+                    dgvLichSuIn.DataSource = sql.CreataTable("SELECT *FROM Mayin2 WHERE NgayThang='" + dateTimePicker1.Value.ToString("dd/MM/yyyy") + "'");
                     break;
                 case 2:
                     dgvLichSuIn.Controls.Clear();
-                    dgvLichSuIn.DataSource = mayin.CreataTable("SELECT *FROM Mayin3 WHERE NgayThang='" + dateTimePicker1.Value.ToString("dd/MM/yyyy") + "'");
+                    dgvLichSuIn.DataSource = sql.CreataTable("SELECT *FROM Mayin3 WHERE NgayThang='" + dateTimePicker1.Value.ToString("dd/MM/yyyy") + "'");
                     break;
                 case 3:
                     dgvLichSuIn.Controls.Clear();
-                    dgvLichSuIn.DataSource = mayin.CreataTable("SELECT *FROM Mayin4 WHERE NgayThang='" + dateTimePicker1.Value.ToString("dd/MM/yyyy") + "'");
+                    dgvLichSuIn.DataSource = sql.CreataTable("SELECT *FROM Mayin4 WHERE NgayThang='" + dateTimePicker1.Value.ToString("dd/MM/yyyy") + "'");
                     break;
                 case 4:
                     dgvLichSuIn.Controls.Clear();
-                    dgvLichSuIn.DataSource = mayin.CreataTable("SELECT *FROM Mayin5 WHERE NgayThang='" + dateTimePicker1.Value.ToString("dd/MM/yyyy") + "'");
+                    dgvLichSuIn.DataSource = sql.CreataTable("SELECT *FROM Mayin5 WHERE NgayThang='" + dateTimePicker1.Value.ToString("dd/MM/yyyy") + "'");
                     break;
                 case 5:
                     dgvLichSuIn.Controls.Clear();
-                    dgvLichSuIn.DataSource = mayin.CreataTable("SELECT *FROM Mayin6 WHERE NgayThang='" + dateTimePicker1.Value.ToString("dd/MM/yyyy") + "'");
+                    dgvLichSuIn.DataSource = sql.CreataTable("SELECT *FROM Mayin6 WHERE NgayThang='" + dateTimePicker1.Value.ToString("dd/MM/yyyy") + "'");
                     break;
             }
         }
@@ -324,27 +324,27 @@ namespace control6Printer
             {
                 case 0:
                     dgvLichSuIn.Controls.Clear();
-                    dgvLichSuIn.DataSource = mayin.CreataTable("SELECT *FROM Mayin1 WHERE NgayThang='" + dateTimePicker1.Value.ToString("dd/MM/yyyy") + "'");
+                    dgvLichSuIn.DataSource = sql.CreataTable("SELECT *FROM Mayin1 WHERE NgayThang='" + dateTimePicker1.Value.ToString("dd/MM/yyyy") + "'");
                     break;
                 case 1:
                     dgvLichSuIn.Controls.Clear();
-                    dgvLichSuIn.DataSource = mayin.CreataTable("SELECT *FROM Mayin2 WHERE NgayThang='" + dateTimePicker1.Value.ToString("dd/MM/yyyy") + "'");
+                    dgvLichSuIn.DataSource = sql.CreataTable("SELECT *FROM Mayin2 WHERE NgayThang='" + dateTimePicker1.Value.ToString("dd/MM/yyyy") + "'");
                     break;
                 case 2:
                     dgvLichSuIn.Controls.Clear();
-                    dgvLichSuIn.DataSource = mayin.CreataTable("SELECT *FROM Mayin3 WHERE NgayThang='" + dateTimePicker1.Value.ToString("dd/MM/yyyy") + "'");
+                    dgvLichSuIn.DataSource = sql.CreataTable("SELECT *FROM Mayin3 WHERE NgayThang='" + dateTimePicker1.Value.ToString("dd/MM/yyyy") + "'");
                     break;
                 case 3:
                     dgvLichSuIn.Controls.Clear();
-                    dgvLichSuIn.DataSource = mayin.CreataTable("SELECT *FROM Mayin4 WHERE NgayThang='" + dateTimePicker1.Value.ToString("dd/MM/yyyy") + "'");
+                    dgvLichSuIn.DataSource = sql.CreataTable("SELECT *FROM Mayin4 WHERE NgayThang='" + dateTimePicker1.Value.ToString("dd/MM/yyyy") + "'");
                     break;
                 case 4:
                     dgvLichSuIn.Controls.Clear();
-                    dgvLichSuIn.DataSource = mayin.CreataTable("SELECT *FROM Mayin5 WHERE NgayThang='" + dateTimePicker1.Value.ToString("dd/MM/yyyy") + "'");
+                    dgvLichSuIn.DataSource = sql.CreataTable("SELECT *FROM Mayin5 WHERE NgayThang='" + dateTimePicker1.Value.ToString("dd/MM/yyyy") + "'");
                     break;
                 case 5:
                     dgvLichSuIn.Controls.Clear();
-                    dgvLichSuIn.DataSource = mayin.CreataTable("SELECT *FROM Mayin6 WHERE NgayThang='" + dateTimePicker1.Value.ToString("dd/MM/yyyy") + "'");
+                    dgvLichSuIn.DataSource = sql.CreataTable("SELECT *FROM Mayin6 WHERE NgayThang='" + dateTimePicker1.Value.ToString("dd/MM/yyyy") + "'");
                     break;
             }
         }
@@ -457,22 +457,22 @@ namespace control6Printer
                 switch (cbbMayIn.SelectedIndex)
                 {
                     case 0:
-                        mayin.XoaDuLieuTheoNgay("Mayin1", dateTimePicker1.Value.ToString("dd/MM/yyyy"));
+                        sql.XoaDuLieuTheoNgay("Mayin1", dateTimePicker1.Value.ToString("dd/MM/yyyy"));
                         break;
                     case 1:
-                        mayin.XoaDuLieuTheoNgay("Mayin2", dateTimePicker1.Value.ToString("dd/MM/yyyy"));
+                        sql.XoaDuLieuTheoNgay("Mayin2", dateTimePicker1.Value.ToString("dd/MM/yyyy"));
                         break;
                     case 2:
-                        mayin.XoaDuLieuTheoNgay("Mayin3", dateTimePicker1.Value.ToString("dd/MM/yyyy"));
+                        sql.XoaDuLieuTheoNgay("Mayin3", dateTimePicker1.Value.ToString("dd/MM/yyyy"));
                         break;
                     case 3:
-                        mayin.XoaDuLieuTheoNgay("Mayin4", dateTimePicker1.Value.ToString("dd/MM/yyyy"));
+                        sql.XoaDuLieuTheoNgay("Mayin4", dateTimePicker1.Value.ToString("dd/MM/yyyy"));
                         break;
                     case 4:
-                        mayin.XoaDuLieuTheoNgay("Mayin5", dateTimePicker1.Value.ToString("dd/MM/yyyy"));
+                        sql.XoaDuLieuTheoNgay("Mayin5", dateTimePicker1.Value.ToString("dd/MM/yyyy"));
                         break;
                     case 5:
-                        mayin.XoaDuLieuTheoNgay("Mayin6", dateTimePicker1.Value.ToString("dd/MM/yyyy"));
+                        sql.XoaDuLieuTheoNgay("Mayin6", dateTimePicker1.Value.ToString("dd/MM/yyyy"));
                         break;
                 }
                 btnMoDuLieu_Click(sender, e);
