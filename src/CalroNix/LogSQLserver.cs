@@ -8,12 +8,12 @@ namespace CalroNix
 {
     public class LogSQLserver
     {
-        private bool temp;
-        public SqlConnection con = null;
+        private bool tonTai;
         /// <summary>
         /// The connection is shared by every method; each opens it if closed and closes it after
         /// one command.
         /// </summary>
+        public SqlConnection con = null;
         private string strConn = ConfigurationManager.ConnectionStrings["DBXiMang"].ConnectionString;
         /// <summary>
         /// Today's date string, e.g. "05/03/2024", read anew at each use, so an instance kept past
@@ -124,7 +124,7 @@ namespace CalroNix
 
         public bool kiemTraTonTaiCuaMaXe(string table, string maxe)
         {
-            temp = false;
+            tonTai = false;
             if (con == null)
                 con = new SqlConnection(strConn);
             if (con.State == ConnectionState.Closed)
@@ -142,7 +142,7 @@ namespace CalroNix
                     // database's own collation in the WHERE clause.
                     if (maxe.CompareTo(sqldata[0].ToString()) == 0 )
                     {
-                        temp = true;
+                        tonTai = true;
                     }
                 }
             }
@@ -151,11 +151,10 @@ namespace CalroNix
                 sqldata.Close();
                 con.Close();
             }
-            if (temp)
+            if (tonTai)
             {
-                // The flag is an instance field, so it must be reset here or the next call would
-                // report true even with no match.
-                temp = false;
+                // The flag is an instance field; it is cleared here and at the start of each call.
+                tonTai = false;
                 return true;
             }
             else
