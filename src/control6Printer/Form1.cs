@@ -147,7 +147,7 @@ namespace control6Printer
                         }
                         else if (str.Contains("$7F") && _m6.batTatIn)
                         {
-                            mayIn6.Send("" + (char)2 + "RA" + (char)3);
+                            mayIn6.Send("\x02RA\x03");
                             _m6.slDaIn = 0;
                             _m6.iniCount = 0;
                             // Clearing getCount stops counter frames from restarting the timer.
@@ -251,7 +251,7 @@ namespace control6Printer
                         {
                             // Stop resets all printer 5 counters after sending the framed "RA"
                             // command.
-                            mayIn5.Send("" + (char)2 + "RA" + (char)3);
+                            mayIn5.Send("\x02RA\x03");
                             _m5.slDaIn = 0;
                             _m5.iniCount = 0;
                             _m5.getCount = false;
@@ -350,7 +350,7 @@ namespace control6Printer
                         {
                             // Stop resets all printer 4 counters after sending the framed "RA"
                             // command.
-                            mayIn4.Send("" + (char)2 + "RA" + (char)3);
+                            mayIn4.Send("\x02RA\x03");
                             _m4.slDaIn = 0;
                             _m4.iniCount = 0;
                             _m4.getCount = false;
@@ -449,7 +449,7 @@ namespace control6Printer
                         {
                             // Stop resets all printer 3 counters after sending the framed "RA"
                             // command.
-                            mayIn3.Send("" + (char)2 + "RA" + (char)3);
+                            mayIn3.Send("\x02RA\x03");
                             _m3.slDaIn = 0;
                             _m3.iniCount = 0;
                             _m3.getCount = false;
@@ -548,7 +548,7 @@ namespace control6Printer
                         {
                             // Stop resets all printer 2 counters after sending the framed "RA"
                             // command.
-                            mayIn2.Send("" + (char)2 + "RA" + (char)3);
+                            mayIn2.Send("\x02RA\x03");
                             _m2.slDaIn = 0;
                             _m2.iniCount = 0;
                             _m2.getCount = false;
