@@ -1,6 +1,6 @@
 // Stand-in for a laser marking printer, which these machines lack. It plays one printer on each
-// address it is given (port 3100), speaking the protocol of ../../shared/JOBS.md: each command
-// comes framed as STX command ETX, and each answer goes back framed the same way.
+// address it is given (port 3100), speaking the printers' protocol (UMAXE, O1, O0, GA, RA): each
+// command comes framed as STX command ETX, and each answer goes back framed the same way.
 //   mono PrinterStandIn.exe [--beam-off ADDRESS] [--pace MS] ADDRESS...
 using System;
 using System.Collections.Generic;
