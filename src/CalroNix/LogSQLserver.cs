@@ -8,7 +8,6 @@ namespace CalroNix
 {
     public class LogSQLserver
     {
-        private bool tonTai;
         /// <summary>
         /// The connection is shared by every method; each opens it if closed and closes it after
         /// one command.
@@ -124,7 +123,7 @@ namespace CalroNix
 
         public bool kiemTraTonTaiCuaMaXe(string table, string maxe)
         {
-            tonTai = false;
+            bool tonTai = false;
             if (con == null)
                 con = new SqlConnection(strConn);
             if (con.State == ConnectionState.Closed)
@@ -151,16 +150,7 @@ namespace CalroNix
                 sqldata.Close();
                 con.Close();
             }
-            if (tonTai)
-            {
-                // The flag is an instance field; it is cleared here and at the start of each call.
-                tonTai = false;
-                return true;
-            }
-            else
-            {
-                return false;
-            }
+            return tonTai;
         }
     }
 }
