@@ -29,12 +29,21 @@ namespace TT_ClientSocketLibrary
             if (Started)
                 return;
             TcpClient moi = new TcpClient();
-            try
+            // A thread of its own, not ConnectAsync: Mono completes that on the thread pool, which
+            // a busy host can keep waiting past the limit.
+            Thread noi = new Thread(() =>
             {
-                if (!moi.ConnectAsync(ip, port).Wait(3000))
-                    throw new SocketException((int)SocketError.TimedOut);
-            }
-            catch (Exception)
+                try
+                {
+                    moi.Connect(ip, port);
+                }
+                catch (Exception)
+                {
+                }
+            });
+            noi.IsBackground = true;
+            noi.Start();
+            if (!noi.Join(3000) || !moi.Connected)
             {
                 moi.Close();
                 return;
