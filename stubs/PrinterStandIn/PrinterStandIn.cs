@@ -15,7 +15,7 @@ namespace PrinterStandIn
     {
         private readonly TcpListener listener;
         private readonly bool beamOn;
-        private readonly Timer marker;
+        private volatile bool stopped;
         private readonly int pace;
         private readonly object gate = new object();
         private int counter;
@@ -37,19 +37,34 @@ namespace PrinterStandIn
             listener.Server.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);
             this.beamOn = beamOn;
             this.pace = pace;
-            marker = new Timer(_ => { lock (gate) if (marking) counter++; });
         }
 
         public void Start()
         {
             listener.Start();
             new Thread(Accept) { IsBackground = true }.Start();
+            new Thread(Mark) { IsBackground = true }.Start();
         }
 
         public void Stop()
         {
             listener.Stop();
-            marker.Change(Timeout.Infinite, Timeout.Infinite);
+            stopped = true;
+        }
+
+        /// <summary>
+        /// Marks a label each `pace` ms while marking, on a thread of its own: the thread pool, which
+        /// a timer would use, can be held up by a busy host.
+        /// </summary>
+        private void Mark()
+        {
+            while (!stopped)
+            {
+                Thread.Sleep(pace);
+                lock (gate)
+                    if (marking)
+                        counter++;
+            }
         }
 
         private void Accept()
@@ -65,6 +80,10 @@ namespace PrinterStandIn
             catch (SocketException)
             {
                 // The listener was stopped.
+            }
+            catch (ObjectDisposedException)
+            {
+                // It was stopped between two connections.
             }
         }
 
@@ -115,11 +134,9 @@ namespace PrinterStandIn
                         if (!beamOn)
                             return "!80";
                         marking = true;
-                        marker.Change(pace, pace);
                         return "$80";
                     case "O0":
                         marking = false;
-                        marker.Change(Timeout.Infinite, Timeout.Infinite);
                         return "$7F";
                     case "GA":
                         return counter.ToString("D8");
